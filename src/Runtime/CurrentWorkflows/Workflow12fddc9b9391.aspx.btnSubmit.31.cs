@@ -10,8 +10,6 @@ namespace MIBERA
     using System.Workflow.Activities.Rules;
     using System.Workflow.ComponentModel;
     using System.Workflow.ComponentModel.Compiler;
-    using System.Workflow.ComponentModel.Design;
-    using System.Workflow.ComponentModel.Serialization;
 
     [WorkflowMarkupSource("C:\\inetpub\\wwwroot\\Workflow\\Runtime\\CurrentWorkflows\\CInetpubwwwrootWorkflowWebUserFormsRequisitionForPurchaseEntry6f99d8eb4acb.aspx.btnSubmit.xoml", "9AD7E6E471C96B4D72492B7CC12A5114")]
     public class MyWorkflow : SquentialWF
