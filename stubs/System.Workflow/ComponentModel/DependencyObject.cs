@@ -7,19 +7,16 @@ namespace System.Workflow.ComponentModel
 
     public class DependencyProperty
     {
-        private DependencyProperty(string name, Type propertyType)
+        private DependencyProperty(Type propertyType)
         {
-            this.Name = name;
             this.PropertyType = propertyType;
         }
-
-        public string Name { get; private set; }
 
         public Type PropertyType { get; private set; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType)
         {
-            return new DependencyProperty(name, propertyType);
+            return new DependencyProperty(propertyType);
         }
     }
 
