@@ -13,11 +13,7 @@ namespace System.Workflow.Activities.Rules
         // Evaluates the RuleExpressionCondition of that name in the resource "<workflow type>.rules".
         public override bool Evaluate(Activity activity)
         {
-            Activity workflow = activity;
-            while (workflow.Parent != null)
-            {
-                workflow = workflow.Parent;
-            }
+            Activity workflow = activity.RootActivity;
             XmlDocument rules = new XmlDocument();
             using (Stream stream = workflow.GetType().Assembly.GetManifestResourceStream(workflow.GetType().FullName + ".rules"))
             {

@@ -32,6 +32,20 @@ namespace System.Workflow.ComponentModel
 
         public CompositeActivity Parent { get; internal set; }
 
+        // The workflow that holds this activity.
+        internal Activity RootActivity
+        {
+            get
+            {
+                Activity root = this;
+                while (root.Parent != null)
+                {
+                    root = root.Parent;
+                }
+                return root;
+            }
+        }
+
         // Runs the activity, or goes on with it where it waited: Executing while it waits for an event.
         internal ActivityExecutionStatus Run(ActivityExecutionContext executionContext)
         {

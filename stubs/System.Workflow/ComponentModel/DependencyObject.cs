@@ -63,12 +63,7 @@ namespace System.Workflow.ComponentModel
         // The property at Path of the activity called Name in the workflow that holds the given activity.
         public object GetRuntimeValue(Activity activity)
         {
-            Activity root = activity;
-            while (root.Parent != null)
-            {
-                root = root.Parent;
-            }
-            Activity target = ActivityBind.Find(root, this.Name);
+            Activity target = ActivityBind.Find(activity.RootActivity, this.Name);
             return target.GetType().GetProperty(this.Path).GetValue(target, null);
         }
 
